@@ -9,12 +9,13 @@ static class Program
 {
     static void Main(string[] names)
     {
-        IntPtr memory = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(ProcessEntry32)));
+        int size = Marshal.SizeOf(typeof(ProcessEntry32));
+        IntPtr memory = Marshal.AllocHGlobal(size);
         try
         {
             for (int i = 0; i < names.Length; i++)
             {
-                var entry = new ProcessEntry32 { Size = (uint)Marshal.SizeOf(typeof(ProcessEntry32)), ID = (uint)(i + 1), ExeFilename = names[i] };
+                var entry = new ProcessEntry32 { Size = (uint)size, ID = (uint)(i + 1), ExeFilename = names[i] };
                 Marshal.StructureToPtr(entry, memory, false);
                 entry = (ProcessEntry32)Marshal.PtrToStructure(memory, typeof(ProcessEntry32));
                 Console.WriteLine("{0} {1} (size {2})", entry.ID, entry.ExeFilename, entry.Size);

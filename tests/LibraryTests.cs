@@ -55,11 +55,11 @@ public class LibraryTests
     public void SystemTimeIsEightShortsInOrder()
     {
         var time = new SYSTEMTIME { Year = 2026, Month = 12, DayOfWeek = 0, Day = 13, Hour = 11, Minute = 24, Second = 16, Milliseconds = 500 };
+        Assert.Equal(16, Marshal.SizeOf(typeof(SYSTEMTIME)));
         IntPtr memory = Marshal.AllocHGlobal(16);
         try
         {
             Marshal.StructureToPtr(time, memory, false);
-            Assert.Equal(16, Marshal.SizeOf(typeof(SYSTEMTIME)));
             Assert.Equal(new short[] { 2026, 12, 0, 13, 11, 24, 16, 500 }, Enumerable.Range(0, 8).Select(i => Marshal.ReadInt16(memory, 2 * i)));
         }
         finally
