@@ -48,7 +48,7 @@ public class LibraryTests
         uint size = (uint)Marshal.SizeOf(typeof(ProcessEntry32));
         var back = RoundTrip(new ProcessEntry32 { Size = size, ID = 7, ParentProcessID = 3, ExeFilename = "notepad.exe" });
         Assert.Equal(new object[] { size, 7u, 3u, "notepad.exe" }, new object[] { back.Size, back.ID, back.ParentProcessID, back.ExeFilename });
-        Assert.Equal(255, RoundTrip(new ProcessEntry32 { ExeFilename = new string('x', 300) }).ExeFilename.Length);
+        Assert.Equal(259, RoundTrip(new ProcessEntry32 { ExeFilename = new string('x', 300) }).ExeFilename.Length);
     }
 
     [Fact]

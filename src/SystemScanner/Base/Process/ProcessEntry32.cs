@@ -56,7 +56,7 @@ namespace SystemScanner.Base.Process
         /// <summary>
         /// Process Image filename
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 260)]
         public string ExeFilename;
     }
 }
