@@ -1,4 +1,4 @@
-using SystemScanner;using SystemScanner.Base;
+using SystemScanner.Base;
 
 namespace SystemScanner.Data.ORB.Enums
 {
